@@ -205,8 +205,8 @@ namespace BellaVan
 		public static string[] getNames() {
 			string[] names = new string[Lang.Languages.Count];
 			for(int i = 0 ; i < Lang.Languages.Count ; i++) {
-				// Slot 0 is the NAME key, which holds each language's own name.
-				names[i] = Lang.Languages[i][0];
+				// The NAME key holds each language's own name.
+				names[i] = Lang.Languages[i][NAME];
 			}
 			return names;
 		}
